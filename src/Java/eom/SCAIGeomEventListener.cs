@@ -1,0 +1,10 @@
+using SCA;
+using SCA.Framework;
+
+namespace alrevo.plugin.geometry
+{
+     public interface SCAIGeomEventListener : SCAIService
+    {
+        SCAResult handleGeomEvent(SCAEvent evnt);
+    }
+}

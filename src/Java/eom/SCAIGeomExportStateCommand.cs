@@ -1,0 +1,9 @@
+using SCA;
+
+namespace alrevo.plugin.geometry
+{
+     public interface SCAIGeomExportStateCommand: SCAIGeomCommand, SCAIService
+    {
+        SCAResult exportState(string outputFilePath);
+    }
+}

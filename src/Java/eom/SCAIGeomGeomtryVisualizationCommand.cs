@@ -1,0 +1,10 @@
+using alrevo.appfw;
+using SCA;
+
+namespace alrevo.plugin.geometry
+{
+     public interface SCAIGeomGeomtryVisualizationCommand : SCAIGeomCommand, SCAIService
+    {
+        SCAResult showTopolColorAndSuppress(CmdParameters showTypeSeq);
+    }
+}
