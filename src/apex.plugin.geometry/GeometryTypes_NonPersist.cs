@@ -828,6 +828,299 @@ namespace alrevo.plugin.geometry
         }
     }
 
+    public class GeometryErrorSequence : List<GeometryCheckError>
+    {
+        public GeometryErrorSequence() : base() { }
+
+        public GeometryErrorSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (GeometryCheckError v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class GeometrySmallFeatureSequence : List<GeometrySmallFeature>
+    {
+        public GeometrySmallFeatureSequence() : base() { }
+
+        public GeometrySmallFeatureSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (GeometrySmallFeature v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class GeometryParams : List<GeometryParam>
+    {
+        public GeometryParams() : base() { }
+
+        public GeometryParams(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (GeometryParam v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class ScriptingEntities : List<ScriptingEntity>
+    {
+        public ScriptingEntities() : base() { }
+
+        public ScriptingEntities(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (ScriptingEntity v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class ScriptingEntitiesSequence : List<ScriptingEntities>
+    {
+        public ScriptingEntitiesSequence() : base() { }
+
+        public ScriptingEntitiesSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (ScriptingEntities v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class LoopStructSequence : List<LoopStruct>
+    {
+        public LoopStructSequence() : base() { }
+
+        public LoopStructSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (LoopStruct v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class SkecthDimensionInfos : List<SkecthDimensionInfo>
+    {
+        public SkecthDimensionInfos() : base() { }
+
+        public SkecthDimensionInfos(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (SkecthDimensionInfo v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class SketchDimensions : List<SkecthDimension>
+    {
+        public SketchDimensions() : base() { }
+
+        public SketchDimensions(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (SkecthDimension v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class ThincknessFacePairDataList : List<ThincknessFacePairData>
+    {
+        public ThincknessFacePairDataList() : base() { }
+
+        public ThincknessFacePairDataList(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (ThincknessFacePairData v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class suppressOptionSequence : List<suppressOption>
+    {
+        public suppressOptionSequence() : base() { }
+
+        public suppressOptionSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (suppressOption v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class SelectedIndexList : List<int>
+    {
+        public SelectedIndexList() : base() { }
+
+        public SelectedIndexList(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (int v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class UtilityPointList : List<PointPosition>
+    {
+        public UtilityPointList() : base() { }
+
+        public UtilityPointList(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (PointPosition v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class Features : List<FeatureData>
+    {
+        public Features() : base() { }
+
+        public Features(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (FeatureData v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public class ElementEdgeSequence : List<GeometryElementEdge>
+    {
+        public ElementEdgeSequence() : base() { }
+
+        public ElementEdgeSequence(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (GeometryElementEdge v in this)
+            {
+                s += v.ToString() + " ";
+            }
+
+            s += "]";
+            return s;
+        }
+    }
+    public struct LoopStruct
+    {
+    }
+
+    public class VTKIDToIGeometryMap : Dictionary<int, IGeometry>
+    {
+        public VTKIDToIGeometryMap() : base() { }
+
+        public VTKIDToIGeometryMap(int initialCapacity) : base(initialCapacity) { }
+
+        public override string ToString()
+        {
+            string s = "[";
+            foreach (KeyValuePair<int, IGeometry> v in this)
+            {
+                s += String.Format("({0},{1})", v.Key, v.Value) + ",";
+            }
+            if (s.EndsWith(","))
+            {
+                return s.Remove(s.Length - 1) + "]";
+            }
+            else
+            {
+                s += "]";
+                return s;
+            }
+        }
+    }
+
+    public enum SnapStatus
+    {
+    }
+
+    public enum SnapDisplayType
+    {
+    }
+
+    public struct CentroidType
+    {
+    }
+
     public enum AddRemoveType
     {
         ART_Add,

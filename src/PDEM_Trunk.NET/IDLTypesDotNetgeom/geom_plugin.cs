@@ -258,6 +258,10 @@ namespace alrevo.plugin.geometry {
         string bulkCreateMacro(alrevo.appfw.CmdParameters cmdParams);
         alrevo.appfw.IURCommand bulkCreateUndoInterface();
     }
+    public interface SCAIDisplayAcornBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
     public interface SCAIDisplayClearanceOffset : SCA.SCAIService {
         void setClearanceOffsetName(string name);
         string getClearanceOffsetName();
@@ -280,6 +284,10 @@ namespace alrevo.plugin.geometry {
         void cleanup();
         void refreshAllClearanceOffset();
         alrevo.plugin.geometry.SCAIDisplayClearanceOffset getEntity(int entityID);
+    }
+    public interface SCAIDisplayCurveVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayDatumManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
     }
     public interface SCAIDisplayDatumPlane : SCA.SCAIService {
         void setOrigin(SCA.Util.Units.FloatValue[] origin);
@@ -309,6 +317,8 @@ namespace alrevo.plugin.geometry {
         double getDatumPlaneWidth();
         void refreshAllDatumPlane();
     }
+    public interface SCAIDisplayDatumRootManager : alrevo.appfw.IEntityManager, SCA.SCAIService {
+    }
     public interface SCAIDisplayDesignSpaceManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         void restoreEntities(alrevo.appfw.IEntities spEntities);
         void removeEntities(alrevo.appfw.IEntities spEntities);
@@ -322,6 +332,24 @@ namespace alrevo.plugin.geometry {
     public interface SCAIDisplayFaceManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         alrevo.appfw.IEntity getFaceBy3DPointSeq(SCA.PersistenceFW.CAEData.EntityReference bodyRef, SCA.SCAReal64Sequence edgePoint3DSeq, SCA.SCAReal64Sequence innerPoint3DSeq);
         alrevo.appfw.IEntity getEntityByLabeling(string entityLabeling);
+    }
+    public interface SCAIDisplayFacetCurveVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetGeneralBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetGeneralVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetSheetBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetSheetVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetSolidBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayFacetWireBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayGeneralBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayGeneralVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
     }
     public interface SCAIDisplayHardCurveManager : alrevo.appfw.IEntityManager, SCA.SCAIService {
         SCA.SCAResult createHardCurve(alrevo.gsc.GSCLongList gscEntityList);
@@ -363,8 +391,42 @@ namespace alrevo.plugin.geometry {
         void refreshAllMachiningAllowance();
         alrevo.plugin.geometry.SCAIDisplayMachiningAllowance getEntity(int entityID);
     }
+    public interface SCAIDisplayMarkerArcCenterManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerAxisOn2DEntityManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerCentroidManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerEndPointManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerGroupManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
     public interface SCAIDisplayMarkerManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         alrevo.appfw.IEntity getMarkerEntityByLabeling(string entityLabeling, string typeName, uint subId);
+    }
+    public interface SCAIDisplayMarkerMidPointManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOn1DEntityCenterManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOn1DEntityManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOn2DEntityCenterManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOn2DEntityCentroidManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOnAxisCenterManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOnAxisEndManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOnAxisEndPointManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOnAxisManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayMarkerOnAxisMidPointManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayPointVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayPrimitiveManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
     }
     public interface SCAIDisplayRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         alrevo.appfw.IEntity getEntityByLabeling(string entityLabeling);
@@ -372,10 +434,28 @@ namespace alrevo.plugin.geometry {
     public interface SCAIDisplaySeedPointManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         alrevo.appfw.IEntity getSeedPointBy3DPoint(SCA.PersistenceFW.CAEData.EntityReference targetEntityRef, SCA.SCAReal64Sequence projectPosition);
     }
+    public interface SCAIDisplaySeedPointRootManager : alrevo.appfw.IEntityManager, SCA.SCAIService {
+    }
+    public interface SCAIDisplaySheetBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplaySheetVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplaySketchManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplaySketchRootManager : alrevo.appfw.IEntityManager, SCA.SCAIService {
+    }
+    public interface SCAIDisplayTieEdgeGroupManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayTieEdgeManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
     public interface SCAIDisplayVertexManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
         alrevo.appfw.IEntity getVertexBy3DPoint(SCA.PersistenceFW.CAEData.EntityReference bodyRef, SCA.SCAReal64Sequence point3D);
         alrevo.appfw.IEntity getSketchVertexBy2DPointSeq(int sketchVertexType, SCA.SCAReal64Sequence point2DSeq);
         alrevo.appfw.IEntity getEntityByLabeling(string entityLabeling);
+    }
+    public interface SCAIDisplayVirtualRegionManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
+    }
+    public interface SCAIDisplayWireBodyManager : alrevo.appfw.IEntityManager, alrevo.plugin.geometry.SCAIGeomDisplayManagerBase, SCA.SCAIService {
     }
     public interface SCAIDragDynCommand : SCA.SCAIService, alrevo.plugin.geometry.SCAIGeomCommand {
         SCA.SCAResult dragCommandDynInit();
