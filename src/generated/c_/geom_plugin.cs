@@ -232,7 +232,7 @@ namespace alrevo.plugin.geometry
 
 	public struct GEO_BOOLEAN_STATUSBAR_MSG_INTERSECTION_SUCCESS_DETAIL
 	{
-		public const int value = 180421;
+		public const int value = 180431;
 	}
 
 	public struct GEO_BOOLEAN_STATUSBAR_MSG_IN_PROCESS_INTERSECTION

@@ -7,7 +7,7 @@ namespace alrevo.plugin.geometry
 
     public struct GEO_SKM_SKETCH_EDIT_END_MINST
     {
-        public const int value = 98920;
+        public const int value = 98921;
     }
 
     public struct GEO_SKM_SKETCH_EDIT_INIT_MINST
